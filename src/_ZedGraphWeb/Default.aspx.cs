@@ -17,7 +17,7 @@ namespace ZedGraphWebAp1
         protected TextBox TextBox1;
         protected ZedGraphWeb ZedGraphWeb1;
 
-        private double p = 1.0;
+        private double p { get { return (double)(ViewState["p"] ?? pDefault); } set { ViewState["p"] = value; } }
         private double pDefault = 1.0;
 
         protected void Page_Load(object sender, EventArgs e)
