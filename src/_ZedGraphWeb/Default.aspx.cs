@@ -50,7 +50,7 @@ namespace ZedGraphWebAp1
 
             string title = "i-squared";
             myPane.CurveList.Clear(); 
-            LineItem myCurve = myPane.AddCurve(title, ((IPointList)(c)),
+            LineItem myCurve = myPane.AddCurve(title, c,
             System.Drawing.Color.Red, SymbolType.Diamond);
             myCurve.Symbol.IsVisible = true;
 
